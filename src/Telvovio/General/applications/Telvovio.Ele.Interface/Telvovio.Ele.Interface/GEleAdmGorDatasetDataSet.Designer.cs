@@ -1,0 +1,739 @@
+namespace Telvovio.Ele.Interface {
+    public partial class GEleAdmGorDatasetDataSet : global::Telvovio.General.GDataSet, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+
+        public partial class WFLVULSRow : global::Telvovio.General.GDataRow, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(50, 0)]
+            public global::Telvovio.General.GString POZNAMKA {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLVULS.POZNAMKAColumn], ((ushort)(this.tableWFLVULS.POZNAMKAColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLVULS.POZNAMKAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLVULS.POZNAMKAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) || (v != ((string)(__o))))) {
+                        this[this.tableWFLVULS.POZNAMKAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 AKTIVITA {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLVULS.AKTIVITAColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLVULS.AKTIVITAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLVULS.AKTIVITAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLVULS.AKTIVITAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GDateTime DAT_ZMENA {
+                get {
+                    return global::Telvovio.General.GDateTime.Parse(this[this.tableWFLVULS.DAT_ZMENAColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLVULS.DAT_ZMENAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLVULS.DAT_ZMENAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    System.DateTime v = value.BaseValue;
+                    if (((__o.GetType() != typeof(global::System.DateTime)) 
+                                || (v != ((global::System.DateTime)(__o))))) {
+                        this[this.tableWFLVULS.DAT_ZMENAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(12, 0)]
+            public global::Telvovio.General.GString ZMENU_PROV {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLVULS.ZMENU_PROVColumn], ((ushort)(this.tableWFLVULS.ZMENU_PROVColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLVULS.ZMENU_PROVColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLVULS.ZMENU_PROVColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) || (v != ((string)(__o))))) {
+                        this[this.tableWFLVULS.ZMENU_PROVColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(50, 0)]
+            public global::Telvovio.General.GString NAZEV {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLVULS.NAZEVColumn], ((ushort)(this.tableWFLVULS.NAZEVColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLVULS.NAZEVColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLVULS.NAZEVColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) || (v != ((string)(__o))))) {
+                        this[this.tableWFLVULS.NAZEVColumn] = v;
+                    }
+                }
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public class WFLSSERRow : global::Telvovio.General.GDataRow, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+
+            private WFLSSERDataTable tableWFLSSER;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal WFLSSERRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableWFLSSER = ((WFLSSERDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(30, 0)]
+            public global::Telvovio.General.GString SERVER_NAME {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.SERVER_NAMEColumn], ((ushort)(this.tableWFLSSER.SERVER_NAMEColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.SERVER_NAMEColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.SERVER_NAMEColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSER.SERVER_NAMEColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(50, 0)]
+            public global::Telvovio.General.GString NAZEV {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.NAZEVColumn], ((ushort)(this.tableWFLSSER.NAZEVColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.NAZEVColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.NAZEVColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSER.NAZEVColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(50, 0)]
+            public global::Telvovio.General.GString POZNAMKA {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.POZNAMKAColumn], ((ushort)(this.tableWFLSSER.POZNAMKAColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.POZNAMKAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.POZNAMKAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSER.POZNAMKAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 TYP_SRV {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSER.TYP_SRVColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.TYP_SRVColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.TYP_SRVColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLSSER.TYP_SRVColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(254, 0)]
+            public global::Telvovio.General.GString LDB {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.LDBColumn], ((ushort)(this.tableWFLSSER.LDBColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.LDBColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.LDBColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSER.LDBColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(254, 0)]
+            public global::Telvovio.General.GString PDB {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.PDBColumn], ((ushort)(this.tableWFLSSER.PDBColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.PDBColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.PDBColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSER.PDBColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 PRIORITA {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSER.PRIORITAColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.PRIORITAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.PRIORITAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLSSER.PRIORITAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 AKTIVITA {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSER.AKTIVITAColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.AKTIVITAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.AKTIVITAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLSSER.AKTIVITAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GDateTime DAT_ZMENA {
+                get {
+                    return global::Telvovio.General.GDateTime.Parse(this[this.tableWFLSSER.DAT_ZMENAColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.DAT_ZMENAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.DAT_ZMENAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    System.DateTime v = value.BaseValue;
+                    if (((__o.GetType() != typeof(global::System.DateTime)) 
+                                || (v != ((global::System.DateTime)(__o))))) {
+                        this[this.tableWFLSSER.DAT_ZMENAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(12, 0)]
+            public global::Telvovio.General.GString ZMENU_PROV {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.ZMENU_PROVColumn], ((ushort)(this.tableWFLSSER.ZMENU_PROVColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.ZMENU_PROVColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.ZMENU_PROVColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSER.ZMENU_PROVColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 TYP_EPS {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSER.TYP_EPSColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.TYP_EPSColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.TYP_EPSColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLSSER.TYP_EPSColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(254, 0)]
+            public global::Telvovio.General.GString SERVER_NAME_FYZ {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.SERVER_NAME_FYZColumn], ((ushort)(this.tableWFLSSER.SERVER_NAME_FYZColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSER.SERVER_NAME_FYZColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSER.SERVER_NAME_FYZColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSER.SERVER_NAME_FYZColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] SRV_CERT {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableWFLSSER.SRV_CERTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SRV_CERT\' in table \'WFLSSER\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWFLSSER.SRV_CERTColumn] = value;
+                }
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public class WFLCTSRRow : global::Telvovio.General.GDataRow, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+
+            private WFLCTSRDataTable tableWFLCTSR;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal WFLCTSRRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableWFLCTSR = ((WFLCTSRDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 TYP_SRV {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLCTSR.TYP_SRVColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLCTSR.TYP_SRVColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLCTSR.TYP_SRVColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLCTSR.TYP_SRVColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(50, 0)]
+            public global::Telvovio.General.GString TYP_SRV_TXT {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLCTSR.TYP_SRV_TXTColumn], ((ushort)(this.tableWFLCTSR.TYP_SRV_TXTColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLCTSR.TYP_SRV_TXTColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLCTSR.TYP_SRV_TXTColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLCTSR.TYP_SRV_TXTColumn] = v;
+                    }
+                }
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public class WFLSSEZRow : global::Telvovio.General.GDataRow, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+
+            private WFLSSEZDataTable tableWFLSSEZ;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal WFLSSEZRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableWFLSSEZ = ((WFLSSEZDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 TYP_SRV {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSEZ.TYP_SRVColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSSEZ.TYP_SRVColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSEZ.TYP_SRVColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLSSEZ.TYP_SRVColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(254, 0)]
+            public global::Telvovio.General.GString LDB {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSEZ.LDBColumn], ((ushort)(this.tableWFLSSEZ.LDBColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSEZ.LDBColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSEZ.LDBColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSEZ.LDBColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(254, 0)]
+            public global::Telvovio.General.GString PDB {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSEZ.PDBColumn], ((ushort)(this.tableWFLSSEZ.PDBColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSEZ.PDBColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSEZ.PDBColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSEZ.PDBColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(254, 0)]
+            public global::Telvovio.General.GString SERVER_NAME_FYZ {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn], ((ushort)(this.tableWFLSSEZ.SERVER_NAME_FYZColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 AKTIVITA {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSEZ.AKTIVITAColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSSEZ.AKTIVITAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSEZ.AKTIVITAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLSSEZ.AKTIVITAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(30, 0)]
+            public global::Telvovio.General.GString SERVER_NAME {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSSEZ.SERVER_NAMEColumn], ((ushort)(this.tableWFLSSEZ.SERVER_NAMEColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSSEZ.SERVER_NAMEColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSSEZ.SERVER_NAMEColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSSEZ.SERVER_NAMEColumn] = v;
+                    }
+                }
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public partial class WFLSDIZRow : global::Telvovio.General.GDataRow, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+
+            private WFLSDIZDataTable tableWFLSDIZ;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal WFLSDIZRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableWFLSDIZ = ((WFLSDIZDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(30, 0)]
+            public global::Telvovio.General.GString SERVER_NAME {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSDIZ.SERVER_NAMEColumn], ((ushort)(this.tableWFLSDIZ.SERVER_NAMEColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSDIZ.SERVER_NAMEColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSDIZ.SERVER_NAMEColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSDIZ.SERVER_NAMEColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(30, 0)]
+            public global::Telvovio.General.GString DISK_NAME {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSDIZ.DISK_NAMEColumn], ((ushort)(this.tableWFLSDIZ.DISK_NAMEColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSDIZ.DISK_NAMEColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSDIZ.DISK_NAMEColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSDIZ.DISK_NAMEColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 AKTIVITA {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSDIZ.AKTIVITAColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSDIZ.AKTIVITAColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSDIZ.AKTIVITAColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLSDIZ.AKTIVITAColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Telvovio.General.GInt16 TYP_ZIP {
+                get {
+                    return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSDIZ.TYP_ZIPColumn]);
+                }
+                set {
+                    object __o = this[this.tableWFLSDIZ.TYP_ZIPColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSDIZ.TYP_ZIPColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    short v = value.BaseValue;
+                    if (((__o.GetType() != typeof(short)) 
+                                || (v != ((short)(__o))))) {
+                        this[this.tableWFLSDIZ.TYP_ZIPColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(254, 0)]
+            public global::Telvovio.General.GString DISK_NAME_FYZ {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSDIZ.DISK_NAME_FYZColumn], ((ushort)(this.tableWFLSDIZ.DISK_NAME_FYZColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSDIZ.DISK_NAME_FYZColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSDIZ.DISK_NAME_FYZColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSDIZ.DISK_NAME_FYZColumn] = v;
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::Telvovio.General.GLengthAttribute(3, 0)]
+            public global::Telvovio.General.GString TYP_DB {
+                get {
+                    return global::Telvovio.General.GString.Parse(this[this.tableWFLSDIZ.TYP_DBColumn], ((ushort)(this.tableWFLSDIZ.TYP_DBColumn.MaxLength)), true);
+                }
+                set {
+                    object __o = this[this.tableWFLSDIZ.TYP_DBColumn];
+                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
+                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                            this[this.tableWFLSDIZ.TYP_DBColumn] = global::System.DBNull.Value;
+                        }
+                        return;
+                    }
+                    string v = value.BaseValue;
+                    if (((__o.GetType() != typeof(string)) 
+                                || (v != ((string)(__o))))) {
+                        this[this.tableWFLSDIZ.TYP_DBColumn] = v;
+                    }
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
