@@ -25,7 +25,7 @@ namespace Telvovio.Ele.Interface
         /// <param name="a_ixb">Ixb</param>
         /// <param name="a_ser_cislo">Number on server</param>
         /// <param name="a_log_por_cislo">Order of version (1-n) 0-lastver.</param>
-        GFInfoDataset GetFileInfo(GString a_ixb, GInt32 a_ser_cislo, GInt32 a_log_por_cislo, bool newTransaction = false);
+        GFInfoGorDatasetDataSet GetFileInfo(GString a_ixb, GInt32 a_ser_cislo, GInt32 a_log_por_cislo, bool newTransaction = false);
         
 
         /// <summary>

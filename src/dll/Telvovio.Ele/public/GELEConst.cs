@@ -75,6 +75,7 @@ namespace Telvovio.Ele.Interface
 
         public enum StatusTypeEnum
         {
+            None = -1,
             All = 0,
             Primary = 1,
             Alternativ = 2
