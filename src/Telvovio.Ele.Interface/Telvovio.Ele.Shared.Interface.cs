@@ -363,11 +363,13 @@ namespace Telvovio.Ele.Interface
             UploadedToPrimar = src.UploadedToPrimar;
             UploadedToAltern = src.UploadedToAltern;
             GeneralErrorMessage = src.GeneralErrorMessage;
+            TypeOfError = src.TypeOfError;
             PrmErrorMessage = src.PrmErrorMessage;
             PrmErrorText = src.PrmErrorText;
             AltErrorMessage = src.AltErrorMessage;
             AltErrorText = src.AltErrorText;
             IsException = src.IsException;
+            IsLockException = src.IsLockException;
             ExceptionLocation = src.ExceptionLocation;
             ExceptionMessage = src.ExceptionMessage;
             ExceptionStackTrace = src.ExceptionStackTrace;

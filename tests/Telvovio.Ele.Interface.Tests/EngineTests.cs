@@ -88,7 +88,7 @@ namespace Telvovio.Ele.Interface.Tests
                 Ixs_Ulo = new Telvovio.General.GString("ULO1"), Result = true, IsInPrimarDbFlag = true, IsInAlternDbFlag = true,
                 DownloadedFromPrimar = true, DownloadedFromAltern = true, UploadedToPrimar = true, UploadedToAltern = true,
                 GeneralErrorMessage = "general", PrmErrorMessage = "prm", PrmErrorText = "prm text", AltErrorMessage = "alt", AltErrorText = "alt text",
-                IsException = true, ExceptionLocation = "here", ExceptionMessage = "boom", ExceptionStackTrace = "stack",
+                TypeOfError = ProcessDocResult.TypErrUloEnum.UpldAlt, IsException = true, IsLockException = true, ExceptionLocation = "here", ExceptionMessage = "boom", ExceptionStackTrace = "stack",
                 PrimarFileName = "p.pdf", AlternFileName = "a.pdf", HashCompareError = ProcessDocResult.HashCompareStatus.PrimaryVsAlternative, ServerDiskInfo = "SRV1/DISK1"
             };
 
@@ -101,7 +101,8 @@ namespace Telvovio.Ele.Interface.Tests
                 Assert.Equal("ULO1", (string)result.Ixs_Ulo);
                 Assert.NotSame(source.Ixs_Ulo, result.Ixs_Ulo);
                 Assert.True(result.Result && result.IsInPrimarDbFlag && result.IsInAlternDbFlag && result.DownloadedFromPrimar && result.DownloadedFromAltern
-                    && result.UploadedToPrimar && result.UploadedToAltern && result.IsException);
+                    && result.UploadedToPrimar && result.UploadedToAltern && result.IsException && result.IsLockException);
+                Assert.Equal(ProcessDocResult.TypErrUloEnum.UpldAlt, result.TypeOfError);
                 Assert.Equal(new[] { "general", "prm", "prm text", "alt", "alt text", "here", "boom", "stack", "p.pdf", "a.pdf", "SRV1/DISK1" },
                     new[] { result.GeneralErrorMessage, result.PrmErrorMessage, result.PrmErrorText, result.AltErrorMessage, result.AltErrorText,
                         result.ExceptionLocation, result.ExceptionMessage, result.ExceptionStackTrace, result.PrimarFileName, result.AlternFileName, result.ServerDiskInfo });
