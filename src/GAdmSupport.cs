@@ -96,7 +96,7 @@ namespace Telvovio.Ele.Interface
         {
             bool bRet = false;
             serRow = null;
-            DataRow[] rows = AdmDs.WFLSSER.Select("SERVER_NAME='" + FilterValue((string)serverName) + "'");
+            DataRow[] rows = AdmDs.WFLSSER.Select("SERVER_NAME='" + FilterValue(serverName) + "'");
             if (rows.Length > 0)
             {
                 serRow = (GEleAdmGorDatasetDataSet.WFLSSERRow)rows[0];
@@ -116,7 +116,7 @@ namespace Telvovio.Ele.Interface
         {
             bool bRet = false;
             serRow = null;
-            DataRow[] rows = AdmDs.WFLSSEZ.Select("SERVER_NAME='" + FilterValue((string)serverName) + "'");
+            DataRow[] rows = AdmDs.WFLSSEZ.Select("SERVER_NAME='" + FilterValue(serverName) + "'");
             if (rows.Length > 0)
             {
                 serRow = (GEleAdmGorDatasetDataSet.WFLSSEZRow)rows[0];
@@ -139,8 +139,8 @@ namespace Telvovio.Ele.Interface
             bool bRet = false;
             serRow = null;
             disRow = null;
-            DataRow[] rows = AdmDs.WFLSSEZ.Select("SERVER_NAME='" + FilterValue((string)serverName) + "'");
-            DataRow[] rowsDis = AdmDs.WFLSDIZ.Select("SERVER_NAME='" + FilterValue((string)serverName) + "' AND DISK_NAME='" + FilterValue((string)diskName) + "'");
+            DataRow[] rows = AdmDs.WFLSSEZ.Select("SERVER_NAME='" + FilterValue(serverName) + "'");
+            DataRow[] rowsDis = AdmDs.WFLSDIZ.Select("SERVER_NAME='" + FilterValue(serverName) + "' AND DISK_NAME='" + FilterValue(diskName) + "'");
             if ((rows.Length > 0) && (rowsDis.Length > 0))
             {
                 serRow = (GEleAdmGorDatasetDataSet.WFLSSEZRow)rows[0];
@@ -202,7 +202,7 @@ namespace Telvovio.Ele.Interface
             DataRow[] rows = aAdmDataSet.WFLSULZ.Select("IXS_ULZ='" + FilterValue(id.Trim()) + "'");
             if (rows.Length > 0)
             {
-                nazev = (string)((GEleAdmGorDatasetDataSet.WFLSULZRow)rows[0]).NAZEV.Trim();
+                nazev = ((GEleAdmGorDatasetDataSet.WFLSULZRow)rows[0]).NAZEV.Trim();
             }
             return (nazev);
         }
@@ -219,7 +219,7 @@ namespace Telvovio.Ele.Interface
             DataRow[] rows = aAdmDataSet.WFLVULS.Select("IXS_ULZ='" + FilterValue(ixsulz.Trim()) + "'");
             if (rows.Length > 0)
             {
-                kod = (string)((GEleAdmGorDatasetDataSet.WFLVULSRow)rows[0]).IXS_TRE.Trim();
+                kod = ((GEleAdmGorDatasetDataSet.WFLVULSRow)rows[0]).IXS_TRE.Trim();
             }
             return (kod);
         }
@@ -236,7 +236,7 @@ namespace Telvovio.Ele.Interface
             DataRow[] rows = aAdmDataSet.WFLVULS.Select("IXS_ULZ='" + FilterValue(ixsulz.Trim()) + "'");
             if (rows.Length > 0)
             {
-                nazev = (string)((GEleAdmGorDatasetDataSet.WFLVULSRow)rows[0]).NAZEV.Trim();
+                nazev = ((GEleAdmGorDatasetDataSet.WFLVULSRow)rows[0]).NAZEV.Trim();
             }
             return (nazev);
         }

@@ -18,7 +18,7 @@ namespace Telvovio.Ele.Interface
             moIxsUlo = new GString(aIxsUlo);
             motyp_duv_del = new GInt16(atyp_duv_del);
             motyp_duv_del_txt = new GString(atyp_duv_del_txt);
-            if (((GDbType)adat_del).IsNull)
+            if (adat_del.IsNull)
                 modat_del = new GDateTime();
             else
                 modat_del = new GDateTime(adat_del);

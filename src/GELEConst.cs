@@ -293,13 +293,13 @@ namespace Telvovio.Ele.Interface
             switch (ser)
             {
                 case Service.upload_ixb_01:
-                    iServiceValue = 1;
+                    iServiceValue = upload_01;
                     break;
                 case Service.download_ixb_02:
-                    iServiceValue = 2;
+                    iServiceValue = download_02;
                     break;
                 case Service.upload_s_03:
-                    iServiceValue = 3;
+                    iServiceValue = upload_s_03;
                     break;
                 case Service.upload_pod_11:
                     iServiceValue = upload_11;
@@ -366,17 +366,13 @@ namespace Telvovio.Ele.Interface
             string dirName = "";
             try
             {
-                DateTime now3Hours;
-                {
-                    DateTime nowDateTime = DateTime.Now;
-                    now3Hours = nowDateTime.AddHours(-3);
-                }
+                DateTime threeHoursAgo = DateTime.Now.AddHours(-3);
 
                 //CLEAN CHECK KEEP ONLY TRY DELETED EVERY 3 HOURS
 
                 lock (m_oldestFileLocker)
                 {
-                    if (now3Hours < m_oldestTempFile)
+                    if (threeHoursAgo < m_oldestTempFile)
                     {
                         return;
                     }
@@ -391,7 +387,7 @@ namespace Telvovio.Ele.Interface
                 {
                     FileInfo tmpFileInfo = new FileInfo(tmpFile);
 
-                    if (tmpFileInfo.LastAccessTime < now3Hours)
+                    if (tmpFileInfo.LastAccessTime < threeHoursAgo)
                     {
                         try
                         {

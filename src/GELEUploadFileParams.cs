@@ -9,7 +9,7 @@ namespace Telvovio.Ele.Interface
     {
 
         GString moSourceFileName = GString.Null;    // zdrojove jmeno souboru
-        GString moSourceFileParh = GString.Null;    // zdrojova cesta souboru
+        GString moSourceFilePath = GString.Null;    // zdrojova cesta souboru
         GString moOrigFileName = GString.Null;      // originalni jmeno souboru
         GString moIxb = GString.Null;               // IX dokumentu
         GString moPopis = GString.Null;             // popis dokumentu
@@ -41,8 +41,8 @@ namespace Telvovio.Ele.Interface
 
         public GString SourceFileParh
         {
-            get { return moSourceFileParh; }
-            set { moSourceFileParh = value; }
+            get { return moSourceFilePath; }
+            set { moSourceFilePath = value; }
         }
 
         public GString OrigFileName

@@ -16,7 +16,7 @@ namespace Telvovio.Ele.Interface
 		GString moIx = GString.Null;
 		GString moIxp = GString.Null;
 		GString moKonvSoub = GString.Null;
-		bool moDownloadTest = false;
+		bool mbDownloadTest = false;
 		GString moNewIxb = GString.Null;
 		GString moNewIxsUlo = GString.Null;
 
@@ -144,11 +144,11 @@ namespace Telvovio.Ele.Interface
 		{
 			get
 			{
-				return moDownloadTest;
+				return mbDownloadTest;
 			}
 			set
 			{
-				moDownloadTest = value;
+				mbDownloadTest = value;
 			}
 		}
 		

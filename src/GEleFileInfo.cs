@@ -7,7 +7,7 @@ namespace Telvovio.Ele.Interface
     /// </summary>
     public class GEleFileInfo
     {
-        private GString m_oa_ixb;
+        private GString m_oixb;
         private GString m_otyp_soub;
         private GInt16 m_otyp_zip;
         private GString m_oixs_ulo;
@@ -28,12 +28,12 @@ namespace Telvovio.Ele.Interface
         private GInt32 m_otyp_eps;
         private GInt32 m_opriz_ro_disk;
         private GInt32 m_oixb_histcount;
-        private GInt32 m_oo_nerrorresult;
-        private GString m_oo_serrorresult;
+        private GInt32 m_onerrorresult;
+        private GString m_oserrorresult;
 
         public GEleFileInfo()
         {
-            m_oa_ixb = new GString(12);
+            m_oixb = new GString(12);
             m_otyp_soub = new GString(50);
             m_otyp_zip = new GInt16();
 
@@ -63,13 +63,13 @@ namespace Telvovio.Ele.Interface
 
             m_oixb_histcount = new GInt32();
 
-            m_oo_nerrorresult = new GInt32();
-            m_oo_serrorresult = new GString(254);
+            m_onerrorresult = new GInt32();
+            m_oserrorresult = new GString(254);
         }
 
         public void SetValues(GEleFileInfo sourceinfo)
         {
-            m_oa_ixb = (GString)sourceinfo.ixb.Clone();
+            m_oixb = (GString)sourceinfo.ixb.Clone();
             m_otyp_soub = (GString)sourceinfo.typ_soub.Clone();
             m_otyp_zip = (GInt16)sourceinfo.typ_zip.Clone();
 
@@ -102,14 +102,14 @@ namespace Telvovio.Ele.Interface
 
             m_oixb_histcount = (GInt32)sourceinfo.ixb_histcount.Clone();
 
-            m_oo_nerrorresult = (GInt32)sourceinfo.nerrorresult.Clone();
-            m_oo_serrorresult = (GString)sourceinfo.serrorresult.Clone();
+            m_onerrorresult = (GInt32)sourceinfo.nerrorresult.Clone();
+            m_oserrorresult = (GString)sourceinfo.serrorresult.Clone();
         }
 
         public GString ixb
         {
-            get { return m_oa_ixb.Trimmed; }
-            set { m_oa_ixb = value; }
+            get { return m_oixb.Trimmed; }
+            set { m_oixb = value; }
         }
 
         public GString typ_soub
@@ -234,14 +234,14 @@ namespace Telvovio.Ele.Interface
 
         public GInt32 nerrorresult
         {
-            get { return m_oo_nerrorresult; }
-            set { m_oo_nerrorresult = value; }
+            get { return m_onerrorresult; }
+            set { m_onerrorresult = value; }
         }
 
         public GString serrorresult
         {
-            get { return m_oo_serrorresult.Trimmed; }
-            set { m_oo_serrorresult = value; }
+            get { return m_oserrorresult.Trimmed; }
+            set { m_oserrorresult = value; }
         }
     }
 }
