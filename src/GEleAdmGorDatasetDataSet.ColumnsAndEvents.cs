@@ -145,10 +145,10 @@ namespace Telvovio.Ele.Interface {
                         }
                         return;
                     }
-                    string parsedValue = value.BaseValue;
+                    string newValue = value.BaseValue;
                     if (((oldValue.GetType() != typeof(string)) 
-                                || (parsedValue != ((string)(oldValue))))) {
-                        this[this.tableWFLSDIZ.DB_NAMEColumn] = parsedValue;
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSDIZ.DB_NAMEColumn] = newValue;
                     }
                 }
             }
@@ -168,10 +168,10 @@ namespace Telvovio.Ele.Interface {
                         }
                         return;
                     }
-                    string parsedValue = value.BaseValue;
+                    string newValue = value.BaseValue;
                     if (((oldValue.GetType() != typeof(string)) 
-                                || (parsedValue != ((string)(oldValue))))) {
-                        this[this.tableWFLSDIZ.SERVERNAME32Column] = parsedValue;
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSDIZ.SERVERNAME32Column] = newValue;
                     }
                 }
             }

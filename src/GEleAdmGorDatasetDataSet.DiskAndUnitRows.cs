@@ -17,18 +17,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSDIS.POZNAMKAColumn], ((ushort)(this.tableWFLSDIS.POZNAMKAColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.POZNAMKAColumn];
+                    object oldValue = this[this.tableWFLSDIS.POZNAMKAColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.POZNAMKAColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSDIS.POZNAMKAColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSDIS.POZNAMKAColumn] = newValue;
                         }
                     }
                 }
@@ -40,18 +40,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSDIS.TYP_MEDIAColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.TYP_MEDIAColumn];
+                    object oldValue = this[this.tableWFLSDIS.TYP_MEDIAColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.TYP_MEDIAColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSDIS.TYP_MEDIAColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSDIS.TYP_MEDIAColumn] = newValue;
                         }
                     }
                 }
@@ -63,18 +63,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSDIS.AKTIVITAColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.AKTIVITAColumn];
+                    object oldValue = this[this.tableWFLSDIS.AKTIVITAColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.AKTIVITAColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSDIS.AKTIVITAColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSDIS.AKTIVITAColumn] = newValue;
                         }
                     }
                 }
@@ -86,18 +86,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt64.Parse(this[this.tableWFLSDIS.VEL_MAXColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.VEL_MAXColumn];
+                    object oldValue = this[this.tableWFLSDIS.VEL_MAXColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.VEL_MAXColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        long NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(long)) 
-                                    || (NewValue != ((long)(RetValue))))) {
-                            this[this.tableWFLSDIS.VEL_MAXColumn] = NewValue;
+                        long newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(long)) 
+                                    || (newValue != ((long)(oldValue))))) {
+                            this[this.tableWFLSDIS.VEL_MAXColumn] = newValue;
                         }
                     }
                 }
@@ -109,18 +109,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt64.Parse(this[this.tableWFLSDIS.VEL_FREEColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.VEL_FREEColumn];
+                    object oldValue = this[this.tableWFLSDIS.VEL_FREEColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.VEL_FREEColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        long NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(long)) 
-                                    || (NewValue != ((long)(RetValue))))) {
-                            this[this.tableWFLSDIS.VEL_FREEColumn] = NewValue;
+                        long newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(long)) 
+                                    || (newValue != ((long)(oldValue))))) {
+                            this[this.tableWFLSDIS.VEL_FREEColumn] = newValue;
                         }
                     }
                 }
@@ -132,18 +132,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt64.Parse(this[this.tableWFLSDIS.VEL_MINColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.VEL_MINColumn];
+                    object oldValue = this[this.tableWFLSDIS.VEL_MINColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.VEL_MINColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        long NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(long)) 
-                                    || (NewValue != ((long)(RetValue))))) {
-                            this[this.tableWFLSDIS.VEL_MINColumn] = NewValue;
+                        long newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(long)) 
+                                    || (newValue != ((long)(oldValue))))) {
+                            this[this.tableWFLSDIS.VEL_MINColumn] = newValue;
                         }
                     }
                 }
@@ -155,18 +155,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableWFLSDIS.FILES_MAXColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.FILES_MAXColumn];
+                    object oldValue = this[this.tableWFLSDIS.FILES_MAXColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.FILES_MAXColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        int NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(int)) 
-                                    || (NewValue != ((int)(RetValue))))) {
-                            this[this.tableWFLSDIS.FILES_MAXColumn] = NewValue;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(oldValue))))) {
+                            this[this.tableWFLSDIS.FILES_MAXColumn] = newValue;
                         }
                     }
                 }
@@ -178,18 +178,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt64.Parse(this[this.tableWFLSDIS.DIR_VEL_MAXColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.DIR_VEL_MAXColumn];
+                    object oldValue = this[this.tableWFLSDIS.DIR_VEL_MAXColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.DIR_VEL_MAXColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        long NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(long)) 
-                                    || (NewValue != ((long)(RetValue))))) {
-                            this[this.tableWFLSDIS.DIR_VEL_MAXColumn] = NewValue;
+                        long newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(long)) 
+                                    || (newValue != ((long)(oldValue))))) {
+                            this[this.tableWFLSDIS.DIR_VEL_MAXColumn] = newValue;
                         }
                     }
                 }
@@ -201,18 +201,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt64.Parse(this[this.tableWFLSDIS.DIR_VEL_MINColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.DIR_VEL_MINColumn];
+                    object oldValue = this[this.tableWFLSDIS.DIR_VEL_MINColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.DIR_VEL_MINColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        long NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(long)) 
-                                    || (NewValue != ((long)(RetValue))))) {
-                            this[this.tableWFLSDIS.DIR_VEL_MINColumn] = NewValue;
+                        long newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(long)) 
+                                    || (newValue != ((long)(oldValue))))) {
+                            this[this.tableWFLSDIS.DIR_VEL_MINColumn] = newValue;
                         }
                     }
                 }
@@ -224,18 +224,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSDIS.PRIZ_ROColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.PRIZ_ROColumn];
+                    object oldValue = this[this.tableWFLSDIS.PRIZ_ROColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.PRIZ_ROColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSDIS.PRIZ_ROColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSDIS.PRIZ_ROColumn] = newValue;
                         }
                     }
                 }
@@ -247,18 +247,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSDIS.PRIORITAColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.PRIORITAColumn];
+                    object oldValue = this[this.tableWFLSDIS.PRIORITAColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.PRIORITAColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSDIS.PRIORITAColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSDIS.PRIORITAColumn] = newValue;
                         }
                     }
                 }
@@ -270,18 +270,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSDIS.S_TRANSColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.S_TRANSColumn];
+                    object oldValue = this[this.tableWFLSDIS.S_TRANSColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.S_TRANSColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSDIS.S_TRANSColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSDIS.S_TRANSColumn] = newValue;
                         }
                     }
                 }
@@ -293,18 +293,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableWFLSDIS.DAT_ZMENAColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.DAT_ZMENAColumn];
+                    object oldValue = this[this.tableWFLSDIS.DAT_ZMENAColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.DAT_ZMENAColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        global::System.DateTime NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(global::System.DateTime)) 
-                                    || (NewValue != ((global::System.DateTime)(RetValue))))) {
-                            this[this.tableWFLSDIS.DAT_ZMENAColumn] = NewValue;
+                        global::System.DateTime newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(global::System.DateTime)) 
+                                    || (newValue != ((global::System.DateTime)(oldValue))))) {
+                            this[this.tableWFLSDIS.DAT_ZMENAColumn] = newValue;
                         }
                     }
                 }
@@ -317,18 +317,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSDIS.ZMENU_PROVColumn], ((ushort)(this.tableWFLSDIS.ZMENU_PROVColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.ZMENU_PROVColumn];
+                    object oldValue = this[this.tableWFLSDIS.ZMENU_PROVColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.ZMENU_PROVColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSDIS.ZMENU_PROVColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSDIS.ZMENU_PROVColumn] = newValue;
                         }
                     }
                 }
@@ -341,18 +341,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSDIS.DISK_NAME_WOColumn], ((ushort)(this.tableWFLSDIS.DISK_NAME_WOColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.DISK_NAME_WOColumn];
+                    object oldValue = this[this.tableWFLSDIS.DISK_NAME_WOColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.DISK_NAME_WOColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSDIS.DISK_NAME_WOColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSDIS.DISK_NAME_WOColumn] = newValue;
                         }
                     }
                 }
@@ -364,18 +364,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSDIS.TYP_ZIPColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.TYP_ZIPColumn];
+                    object oldValue = this[this.tableWFLSDIS.TYP_ZIPColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.TYP_ZIPColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSDIS.TYP_ZIPColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSDIS.TYP_ZIPColumn] = newValue;
                         }
                     }
                 }
@@ -388,18 +388,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSDIS.DISK_NAME_FYZColumn], ((ushort)(this.tableWFLSDIS.DISK_NAME_FYZColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.DISK_NAME_FYZColumn];
+                    object oldValue = this[this.tableWFLSDIS.DISK_NAME_FYZColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.DISK_NAME_FYZColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSDIS.DISK_NAME_FYZColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSDIS.DISK_NAME_FYZColumn] = newValue;
                         }
                     }
                 }
@@ -412,18 +412,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSDIS.IXS_ULZColumn], ((ushort)(this.tableWFLSDIS.IXS_ULZColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.IXS_ULZColumn];
+                    object oldValue = this[this.tableWFLSDIS.IXS_ULZColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.IXS_ULZColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSDIS.IXS_ULZColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSDIS.IXS_ULZColumn] = newValue;
                         }
                     }
                 }
@@ -436,18 +436,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSDIS.TYP_DBColumn], ((ushort)(this.tableWFLSDIS.TYP_DBColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.TYP_DBColumn];
+                    object oldValue = this[this.tableWFLSDIS.TYP_DBColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.TYP_DBColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSDIS.TYP_DBColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSDIS.TYP_DBColumn] = newValue;
                         }
                     }
                 }
@@ -460,18 +460,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSDIS.DB_NAMEColumn], ((ushort)(this.tableWFLSDIS.DB_NAMEColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.DB_NAMEColumn];
+                    object oldValue = this[this.tableWFLSDIS.DB_NAMEColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.DB_NAMEColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSDIS.DB_NAMEColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSDIS.DB_NAMEColumn] = newValue;
                         }
                     }
                 }
@@ -484,18 +484,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSDIS.SERVERNAME32Column], ((ushort)(this.tableWFLSDIS.SERVERNAME32Column.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.SERVERNAME32Column];
+                    object oldValue = this[this.tableWFLSDIS.SERVERNAME32Column];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.SERVERNAME32Column] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSDIS.SERVERNAME32Column] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSDIS.SERVERNAME32Column] = newValue;
                         }
                     }
                 }
@@ -507,18 +507,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSDIS.MIRROR_EXISTSColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSDIS.MIRROR_EXISTSColumn];
+                    object oldValue = this[this.tableWFLSDIS.MIRROR_EXISTSColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIS.MIRROR_EXISTSColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSDIS.MIRROR_EXISTSColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSDIS.MIRROR_EXISTSColumn] = newValue;
                         }
                     }
                 }
@@ -543,18 +543,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSULZ.IXS_ULZColumn], ((ushort)(this.tableWFLSULZ.IXS_ULZColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.IXS_ULZColumn];
+                    object oldValue = this[this.tableWFLSULZ.IXS_ULZColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.IXS_ULZColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSULZ.IXS_ULZColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSULZ.IXS_ULZColumn] = newValue;
                         }
                     }
                 }
@@ -567,18 +567,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSULZ.NAZEVColumn], ((ushort)(this.tableWFLSULZ.NAZEVColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.NAZEVColumn];
+                    object oldValue = this[this.tableWFLSULZ.NAZEVColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.NAZEVColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSULZ.NAZEVColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSULZ.NAZEVColumn] = newValue;
                         }
                     }
                 }
@@ -591,18 +591,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSULZ.POZNAMKAColumn], ((ushort)(this.tableWFLSULZ.POZNAMKAColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.POZNAMKAColumn];
+                    object oldValue = this[this.tableWFLSULZ.POZNAMKAColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.POZNAMKAColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSULZ.POZNAMKAColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSULZ.POZNAMKAColumn] = newValue;
                         }
                     }
                 }
@@ -614,18 +614,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSULZ.AKTIVITAColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.AKTIVITAColumn];
+                    object oldValue = this[this.tableWFLSULZ.AKTIVITAColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.AKTIVITAColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSULZ.AKTIVITAColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSULZ.AKTIVITAColumn] = newValue;
                         }
                     }
                 }
@@ -637,18 +637,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableWFLSULZ.DAT_ZMENAColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.DAT_ZMENAColumn];
+                    object oldValue = this[this.tableWFLSULZ.DAT_ZMENAColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.DAT_ZMENAColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        global::System.DateTime NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(global::System.DateTime)) 
-                                    || (NewValue != ((global::System.DateTime)(RetValue))))) {
-                            this[this.tableWFLSULZ.DAT_ZMENAColumn] = NewValue;
+                        global::System.DateTime newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(global::System.DateTime)) 
+                                    || (newValue != ((global::System.DateTime)(oldValue))))) {
+                            this[this.tableWFLSULZ.DAT_ZMENAColumn] = newValue;
                         }
                     }
                 }
@@ -661,18 +661,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLSULZ.ZMENU_PROVColumn], ((ushort)(this.tableWFLSULZ.ZMENU_PROVColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.ZMENU_PROVColumn];
+                    object oldValue = this[this.tableWFLSULZ.ZMENU_PROVColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.ZMENU_PROVColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLSULZ.ZMENU_PROVColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLSULZ.ZMENU_PROVColumn] = newValue;
                         }
                     }
                 }
@@ -684,18 +684,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSULZ.PRIZ_PUBColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.PRIZ_PUBColumn];
+                    object oldValue = this[this.tableWFLSULZ.PRIZ_PUBColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.PRIZ_PUBColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSULZ.PRIZ_PUBColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSULZ.PRIZ_PUBColumn] = newValue;
                         }
                     }
                 }
@@ -707,18 +707,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSULZ.PRIZ_UDColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.PRIZ_UDColumn];
+                    object oldValue = this[this.tableWFLSULZ.PRIZ_UDColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.PRIZ_UDColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSULZ.PRIZ_UDColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSULZ.PRIZ_UDColumn] = newValue;
                         }
                     }
                 }
@@ -730,18 +730,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableWFLSULZ.PRIZ_VYCETColumn]);
                 }
                 set {
-                    object RetValue = this[this.tableWFLSULZ.PRIZ_VYCETColumn];
+                    object oldValue = this[this.tableWFLSULZ.PRIZ_VYCETColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSULZ.PRIZ_VYCETColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(System.Int16)) 
-                                    || (NewValue != ((short)(RetValue))))) {
-                            this[this.tableWFLSULZ.PRIZ_VYCETColumn] = NewValue;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(System.Int16)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableWFLSULZ.PRIZ_VYCETColumn] = newValue;
                         }
                     }
                 }
@@ -766,18 +766,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLVULS.IXS_TREColumn], ((ushort)(this.tableWFLVULS.IXS_TREColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLVULS.IXS_TREColumn];
+                    object oldValue = this[this.tableWFLVULS.IXS_TREColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLVULS.IXS_TREColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLVULS.IXS_TREColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLVULS.IXS_TREColumn] = newValue;
                         }
                     }
                 }
@@ -790,18 +790,18 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableWFLVULS.IXS_ULZColumn], ((ushort)(this.tableWFLVULS.IXS_ULZColumn.MaxLength)), true);
                 }
                 set {
-                    object RetValue = this[this.tableWFLVULS.IXS_ULZColumn];
+                    object oldValue = this[this.tableWFLVULS.IXS_ULZColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((RetValue != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLVULS.IXS_ULZColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string NewValue = value.BaseValue;
-                        if (((RetValue.GetType() != typeof(string)) 
-                                    || (NewValue != ((string)(RetValue))))) {
-                            this[this.tableWFLVULS.IXS_ULZColumn] = NewValue;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableWFLVULS.IXS_ULZColumn] = newValue;
                         }
                     }
                 }

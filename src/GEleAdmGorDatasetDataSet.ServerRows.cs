@@ -10,16 +10,16 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLVULS.POZNAMKAColumn], ((ushort)(this.tableWFLVULS.POZNAMKAColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLVULS.POZNAMKAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLVULS.POZNAMKAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLVULS.POZNAMKAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) || (v != ((string)(__o))))) {
-                        this[this.tableWFLVULS.POZNAMKAColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLVULS.POZNAMKAColumn] = newValue;
                     }
                 }
             }
@@ -30,17 +30,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLVULS.AKTIVITAColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLVULS.AKTIVITAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLVULS.AKTIVITAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLVULS.AKTIVITAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLVULS.AKTIVITAColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLVULS.AKTIVITAColumn] = newValue;
                     }
                 }
             }
@@ -51,17 +51,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GDateTime.Parse(this[this.tableWFLVULS.DAT_ZMENAColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLVULS.DAT_ZMENAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLVULS.DAT_ZMENAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLVULS.DAT_ZMENAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    System.DateTime v = value.BaseValue;
-                    if (((__o.GetType() != typeof(global::System.DateTime)) 
-                                || (v != ((global::System.DateTime)(__o))))) {
-                        this[this.tableWFLVULS.DAT_ZMENAColumn] = v;
+                    System.DateTime newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(global::System.DateTime)) 
+                                || (newValue != ((global::System.DateTime)(oldValue))))) {
+                        this[this.tableWFLVULS.DAT_ZMENAColumn] = newValue;
                     }
                 }
             }
@@ -73,16 +73,16 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLVULS.ZMENU_PROVColumn], ((ushort)(this.tableWFLVULS.ZMENU_PROVColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLVULS.ZMENU_PROVColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLVULS.ZMENU_PROVColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLVULS.ZMENU_PROVColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) || (v != ((string)(__o))))) {
-                        this[this.tableWFLVULS.ZMENU_PROVColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLVULS.ZMENU_PROVColumn] = newValue;
                     }
                 }
             }
@@ -94,16 +94,16 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLVULS.NAZEVColumn], ((ushort)(this.tableWFLVULS.NAZEVColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLVULS.NAZEVColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLVULS.NAZEVColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLVULS.NAZEVColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) || (v != ((string)(__o))))) {
-                        this[this.tableWFLVULS.NAZEVColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLVULS.NAZEVColumn] = newValue;
                     }
                 }
             }
@@ -127,17 +127,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.SERVER_NAMEColumn], ((ushort)(this.tableWFLSSER.SERVER_NAMEColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.SERVER_NAMEColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.SERVER_NAMEColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.SERVER_NAMEColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSER.SERVER_NAMEColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSER.SERVER_NAMEColumn] = newValue;
                     }
                 }
             }
@@ -149,17 +149,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.NAZEVColumn], ((ushort)(this.tableWFLSSER.NAZEVColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.NAZEVColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.NAZEVColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.NAZEVColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSER.NAZEVColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSER.NAZEVColumn] = newValue;
                     }
                 }
             }
@@ -171,17 +171,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.POZNAMKAColumn], ((ushort)(this.tableWFLSSER.POZNAMKAColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.POZNAMKAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.POZNAMKAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.POZNAMKAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSER.POZNAMKAColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSER.POZNAMKAColumn] = newValue;
                     }
                 }
             }
@@ -192,17 +192,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSER.TYP_SRVColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.TYP_SRVColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.TYP_SRVColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.TYP_SRVColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLSSER.TYP_SRVColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLSSER.TYP_SRVColumn] = newValue;
                     }
                 }
             }
@@ -214,17 +214,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.LDBColumn], ((ushort)(this.tableWFLSSER.LDBColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.LDBColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.LDBColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.LDBColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSER.LDBColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSER.LDBColumn] = newValue;
                     }
                 }
             }
@@ -236,17 +236,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.PDBColumn], ((ushort)(this.tableWFLSSER.PDBColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.PDBColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.PDBColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.PDBColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSER.PDBColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSER.PDBColumn] = newValue;
                     }
                 }
             }
@@ -257,17 +257,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSER.PRIORITAColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.PRIORITAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.PRIORITAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.PRIORITAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLSSER.PRIORITAColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLSSER.PRIORITAColumn] = newValue;
                     }
                 }
             }
@@ -278,17 +278,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSER.AKTIVITAColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.AKTIVITAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.AKTIVITAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.AKTIVITAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLSSER.AKTIVITAColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLSSER.AKTIVITAColumn] = newValue;
                     }
                 }
             }
@@ -299,17 +299,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GDateTime.Parse(this[this.tableWFLSSER.DAT_ZMENAColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.DAT_ZMENAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.DAT_ZMENAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.DAT_ZMENAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    System.DateTime v = value.BaseValue;
-                    if (((__o.GetType() != typeof(global::System.DateTime)) 
-                                || (v != ((global::System.DateTime)(__o))))) {
-                        this[this.tableWFLSSER.DAT_ZMENAColumn] = v;
+                    System.DateTime newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(global::System.DateTime)) 
+                                || (newValue != ((global::System.DateTime)(oldValue))))) {
+                        this[this.tableWFLSSER.DAT_ZMENAColumn] = newValue;
                     }
                 }
             }
@@ -321,17 +321,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.ZMENU_PROVColumn], ((ushort)(this.tableWFLSSER.ZMENU_PROVColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.ZMENU_PROVColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.ZMENU_PROVColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.ZMENU_PROVColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSER.ZMENU_PROVColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSER.ZMENU_PROVColumn] = newValue;
                     }
                 }
             }
@@ -342,17 +342,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSER.TYP_EPSColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.TYP_EPSColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.TYP_EPSColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.TYP_EPSColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLSSER.TYP_EPSColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLSSER.TYP_EPSColumn] = newValue;
                     }
                 }
             }
@@ -364,17 +364,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSER.SERVER_NAME_FYZColumn], ((ushort)(this.tableWFLSSER.SERVER_NAME_FYZColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSER.SERVER_NAME_FYZColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSER.SERVER_NAME_FYZColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSER.SERVER_NAME_FYZColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSER.SERVER_NAME_FYZColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSER.SERVER_NAME_FYZColumn] = newValue;
                     }
                 }
             }
@@ -412,17 +412,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLCTSR.TYP_SRVColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLCTSR.TYP_SRVColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLCTSR.TYP_SRVColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLCTSR.TYP_SRVColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLCTSR.TYP_SRVColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLCTSR.TYP_SRVColumn] = newValue;
                     }
                 }
             }
@@ -434,17 +434,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLCTSR.TYP_SRV_TXTColumn], ((ushort)(this.tableWFLCTSR.TYP_SRV_TXTColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLCTSR.TYP_SRV_TXTColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLCTSR.TYP_SRV_TXTColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLCTSR.TYP_SRV_TXTColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLCTSR.TYP_SRV_TXTColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLCTSR.TYP_SRV_TXTColumn] = newValue;
                     }
                 }
             }
@@ -467,17 +467,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSEZ.TYP_SRVColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSSEZ.TYP_SRVColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSEZ.TYP_SRVColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSEZ.TYP_SRVColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLSSEZ.TYP_SRVColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLSSEZ.TYP_SRVColumn] = newValue;
                     }
                 }
             }
@@ -489,17 +489,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSEZ.LDBColumn], ((ushort)(this.tableWFLSSEZ.LDBColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSEZ.LDBColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSEZ.LDBColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSEZ.LDBColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSEZ.LDBColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSEZ.LDBColumn] = newValue;
                     }
                 }
             }
@@ -511,17 +511,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSEZ.PDBColumn], ((ushort)(this.tableWFLSSEZ.PDBColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSEZ.PDBColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSEZ.PDBColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSEZ.PDBColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSEZ.PDBColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSEZ.PDBColumn] = newValue;
                     }
                 }
             }
@@ -533,17 +533,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn], ((ushort)(this.tableWFLSSEZ.SERVER_NAME_FYZColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSEZ.SERVER_NAME_FYZColumn] = newValue;
                     }
                 }
             }
@@ -554,17 +554,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSSEZ.AKTIVITAColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSSEZ.AKTIVITAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSEZ.AKTIVITAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSEZ.AKTIVITAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLSSEZ.AKTIVITAColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLSSEZ.AKTIVITAColumn] = newValue;
                     }
                 }
             }
@@ -576,17 +576,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSSEZ.SERVER_NAMEColumn], ((ushort)(this.tableWFLSSEZ.SERVER_NAMEColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSSEZ.SERVER_NAMEColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSSEZ.SERVER_NAMEColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSSEZ.SERVER_NAMEColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSSEZ.SERVER_NAMEColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSSEZ.SERVER_NAMEColumn] = newValue;
                     }
                 }
             }
@@ -610,17 +610,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSDIZ.SERVER_NAMEColumn], ((ushort)(this.tableWFLSDIZ.SERVER_NAMEColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSDIZ.SERVER_NAMEColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSDIZ.SERVER_NAMEColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIZ.SERVER_NAMEColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSDIZ.SERVER_NAMEColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSDIZ.SERVER_NAMEColumn] = newValue;
                     }
                 }
             }
@@ -632,17 +632,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSDIZ.DISK_NAMEColumn], ((ushort)(this.tableWFLSDIZ.DISK_NAMEColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSDIZ.DISK_NAMEColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSDIZ.DISK_NAMEColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIZ.DISK_NAMEColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSDIZ.DISK_NAMEColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSDIZ.DISK_NAMEColumn] = newValue;
                     }
                 }
             }
@@ -653,17 +653,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSDIZ.AKTIVITAColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSDIZ.AKTIVITAColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSDIZ.AKTIVITAColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIZ.AKTIVITAColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLSDIZ.AKTIVITAColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLSDIZ.AKTIVITAColumn] = newValue;
                     }
                 }
             }
@@ -674,17 +674,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableWFLSDIZ.TYP_ZIPColumn]);
                 }
                 set {
-                    object __o = this[this.tableWFLSDIZ.TYP_ZIPColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSDIZ.TYP_ZIPColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIZ.TYP_ZIPColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    short v = value.BaseValue;
-                    if (((__o.GetType() != typeof(short)) 
-                                || (v != ((short)(__o))))) {
-                        this[this.tableWFLSDIZ.TYP_ZIPColumn] = v;
+                    short newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(short)) 
+                                || (newValue != ((short)(oldValue))))) {
+                        this[this.tableWFLSDIZ.TYP_ZIPColumn] = newValue;
                     }
                 }
             }
@@ -696,17 +696,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSDIZ.DISK_NAME_FYZColumn], ((ushort)(this.tableWFLSDIZ.DISK_NAME_FYZColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSDIZ.DISK_NAME_FYZColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSDIZ.DISK_NAME_FYZColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIZ.DISK_NAME_FYZColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSDIZ.DISK_NAME_FYZColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSDIZ.DISK_NAME_FYZColumn] = newValue;
                     }
                 }
             }
@@ -718,17 +718,17 @@ namespace Telvovio.Ele.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableWFLSDIZ.TYP_DBColumn], ((ushort)(this.tableWFLSDIZ.TYP_DBColumn.MaxLength)), true);
                 }
                 set {
-                    object __o = this[this.tableWFLSDIZ.TYP_DBColumn];
-                    if ((value == null) || ((global::Telvovio.General.GDbType)(value)).IsNull) {
-                        if ((__o != ((object)(global::System.DBNull.Value)))) {
+                    object oldValue = this[this.tableWFLSDIZ.TYP_DBColumn];
+                    if ((value == null) || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableWFLSDIZ.TYP_DBColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
-                    string v = value.BaseValue;
-                    if (((__o.GetType() != typeof(string)) 
-                                || (v != ((string)(__o))))) {
-                        this[this.tableWFLSDIZ.TYP_DBColumn] = v;
+                    string newValue = value.BaseValue;
+                    if (((oldValue.GetType() != typeof(string)) 
+                                || (newValue != ((string)(oldValue))))) {
+                        this[this.tableWFLSDIZ.TYP_DBColumn] = newValue;
                     }
                 }
             }

@@ -13,7 +13,7 @@ using System.Globalization;
 using System.Diagnostics;
 using System.Collections.Generic;
 
-// Gor:
+// Telvovio:
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 
@@ -1399,7 +1399,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableTableOfResult.filegroupsColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableTableOfResult.filegroupsColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1425,7 +1425,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableTableOfResult.ngorerrorColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableTableOfResult.ngorerrorColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1451,7 +1451,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableTableOfResult.nsqlerrornativeColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableTableOfResult.nsqlerrornativeColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1477,7 +1477,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableTableOfResult.nsqlposColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableTableOfResult.nsqlposColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1503,7 +1503,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableTableOfResult.err_txtColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableTableOfResult.err_txtColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1544,7 +1544,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableWFLCPRM.PAR_GRColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableWFLCPRM.PAR_GRColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1571,7 +1571,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableWFLCPRM.PAR_GR_TXTColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableWFLCPRM.PAR_GR_TXTColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1612,7 +1612,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableWFLTPRM.PAR_GRColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableWFLTPRM.PAR_GRColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1639,7 +1639,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableWFLTPRM.PAR_NAMEColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableWFLTPRM.PAR_NAMEColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1666,7 +1666,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableWFLTPRM.PAR_VALUEColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableWFLTPRM.PAR_VALUEColumn] = System.DBNull.Value;
                         }
                         else {
@@ -1692,7 +1692,7 @@ namespace Telvovio.Ele.Interface
                     object val = base[this.tableWFLTPRM.POR_CISLOColumn];
                     if (((value == null) 
                                 || value.IsNull)) {
-                        if ((val != ((object)(System.DBNull.Value)))) {
+                        if ((val != System.DBNull.Value)) {
                             base[this.tableWFLTPRM.POR_CISLOColumn] = System.DBNull.Value;
                         }
                         else {

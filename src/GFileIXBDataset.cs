@@ -873,16 +873,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.IXBColumn], (ushort)this.tableWFL_IXB.IXBColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.IXBColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.IXBColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.IXBColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.IXBColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.IXBColumn] = newValue;
                         }
                     }
                 }
@@ -893,16 +893,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.TYP_SOUBColumn], (ushort)this.tableWFL_IXB.TYP_SOUBColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.TYP_SOUBColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.TYP_SOUBColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.TYP_SOUBColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.TYP_SOUBColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.TYP_SOUBColumn] = newValue;
                         }
                     }
                 }
@@ -913,16 +913,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(base[this.tableWFL_IXB.TYP_ZIPColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.TYP_ZIPColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.TYP_ZIPColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.TYP_ZIPColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        int bv = value.BaseValue;
-                        if (((v.GetType() != typeof(int)) 
-                                    || !((((int)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.TYP_ZIPColumn] = bv;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || !((((int)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.TYP_ZIPColumn] = newValue;
                         }
                     }
                 }
@@ -933,16 +933,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.IXS_ULOColumn], (ushort)this.tableWFL_IXB.IXS_ULOColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.IXS_ULOColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.IXS_ULOColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.IXS_ULOColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.IXS_ULOColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.IXS_ULOColumn] = newValue;
                         }
                     }
                 }
@@ -953,16 +953,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.SOUBORColumn], (ushort)this.tableWFL_IXB.SOUBORColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.SOUBORColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.SOUBORColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.SOUBORColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.SOUBORColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.SOUBORColumn] = newValue;
                         }
                     }
                 }
@@ -973,16 +973,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GDateTime.Parse(base[this.tableWFL_IXB.DAT_ZMENAColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.DAT_ZMENAColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.DAT_ZMENAColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.DAT_ZMENAColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        global::System.DateTime bv = value.BaseValue;
-                        if (((v.GetType() != typeof(global::System.DateTime)) 
-                                    || !((((global::System.DateTime)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.DAT_ZMENAColumn] = bv;
+                        global::System.DateTime newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(global::System.DateTime)) 
+                                    || !((((global::System.DateTime)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.DAT_ZMENAColumn] = newValue;
                         }
                     }
                 }
@@ -993,16 +993,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.ZMENU_PROVColumn], (ushort)this.tableWFL_IXB.ZMENU_PROVColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.ZMENU_PROVColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.ZMENU_PROVColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.ZMENU_PROVColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.ZMENU_PROVColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.ZMENU_PROVColumn] = newValue;
                         }
                     }
                 }
@@ -1013,16 +1013,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.SOUBOR_PRIColumn], (ushort)this.tableWFL_IXB.SOUBOR_PRIColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.SOUBOR_PRIColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.SOUBOR_PRIColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.SOUBOR_PRIColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.SOUBOR_PRIColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.SOUBOR_PRIColumn] = newValue;
                         }
                     }
                 }
@@ -1033,16 +1033,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.POPISColumn], (ushort)this.tableWFL_IXB.POPISColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.POPISColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.POPISColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.POPISColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.POPISColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.POPISColumn] = newValue;
                         }
                     }
                 }
@@ -1053,16 +1053,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt64.Parse(base[this.tableWFL_IXB.VELIKOSTColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.VELIKOSTColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.VELIKOSTColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.VELIKOSTColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        long bv = value.BaseValue;
-                        if (((v.GetType() != typeof(long)) 
-                                    || !((((long)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.VELIKOSTColumn] = bv;
+                        long newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(long)) 
+                                    || !((((long)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.VELIKOSTColumn] = newValue;
                         }
                     }
                 }
@@ -1073,16 +1073,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(base[this.tableWFL_IXB.TYP_SRVColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.TYP_SRVColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.TYP_SRVColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.TYP_SRVColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        int bv = value.BaseValue;
-                        if (((v.GetType() != typeof(int)) 
-                                    || !((((int)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.TYP_SRVColumn] = bv;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || !((((int)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.TYP_SRVColumn] = newValue;
                         }
                     }
                 }
@@ -1093,16 +1093,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.ID_DMSColumn], (ushort)this.tableWFL_IXB.ID_DMSColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.ID_DMSColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.ID_DMSColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.ID_DMSColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.ID_DMSColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.ID_DMSColumn] = newValue;
                         }
                     }
                 }
@@ -1113,16 +1113,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.KATEGORIE_INTColumn], (ushort)this.tableWFL_IXB.KATEGORIE_INTColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.KATEGORIE_INTColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.KATEGORIE_INTColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.KATEGORIE_INTColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.KATEGORIE_INTColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.KATEGORIE_INTColumn] = newValue;
                         }
                     }
                 }
@@ -1133,16 +1133,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.KATEGORIE_EXPColumn], (ushort)this.tableWFL_IXB.KATEGORIE_EXPColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.KATEGORIE_EXPColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.KATEGORIE_EXPColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.KATEGORIE_EXPColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.KATEGORIE_EXPColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.KATEGORIE_EXPColumn] = newValue;
                         }
                     }
                 }
@@ -1153,16 +1153,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GDate.Parse(base[this.tableWFL_IXB.DAT_EXPColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.DAT_EXPColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.DAT_EXPColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.DAT_EXPColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        global::System.DateTime bv = value.BaseValue;
-                        if (((v.GetType() != typeof(global::System.DateTime)) 
-                                    || !((((global::System.DateTime)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.DAT_EXPColumn] = bv;
+                        global::System.DateTime newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(global::System.DateTime)) 
+                                    || !((((global::System.DateTime)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.DAT_EXPColumn] = newValue;
                         }
                     }
                 }
@@ -1173,16 +1173,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.IXS_ULO_ELPODColumn], (ushort)this.tableWFL_IXB.IXS_ULO_ELPODColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.IXS_ULO_ELPODColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.IXS_ULO_ELPODColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.IXS_ULO_ELPODColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.IXS_ULO_ELPODColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.IXS_ULO_ELPODColumn] = newValue;
                         }
                     }
                 }
@@ -1193,16 +1193,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(base[this.tableWFL_IXB.PRIZ_MULTIColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.PRIZ_MULTIColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.PRIZ_MULTIColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.PRIZ_MULTIColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        int bv = value.BaseValue;
-                        if (((v.GetType() != typeof(int)) 
-                                    || !((((int)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.PRIZ_MULTIColumn] = bv;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || !((((int)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.PRIZ_MULTIColumn] = newValue;
                         }
                     }
                 }
@@ -1213,16 +1213,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.IXB_NADColumn], (ushort)this.tableWFL_IXB.IXB_NADColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.IXB_NADColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.IXB_NADColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.IXB_NADColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.IXB_NADColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.IXB_NADColumn] = newValue;
                         }
                     }
                 }
@@ -1233,16 +1233,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(base[this.tableWFL_IXB.AKTIVITAColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.AKTIVITAColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.AKTIVITAColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.AKTIVITAColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        int bv = value.BaseValue;
-                        if (((v.GetType() != typeof(int)) 
-                                    || !((((int)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.AKTIVITAColumn] = bv;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || !((((int)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.AKTIVITAColumn] = newValue;
                         }
                     }
                 }
@@ -1253,16 +1253,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(base[this.tableWFL_IXB.PRIZ_ELPColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.PRIZ_ELPColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.PRIZ_ELPColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.PRIZ_ELPColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        int bv = value.BaseValue;
-                        if (((v.GetType() != typeof(int)) 
-                                    || !((((int)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.PRIZ_ELPColumn] = bv;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || !((((int)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.PRIZ_ELPColumn] = newValue;
                         }
                     }
                 }
@@ -1273,16 +1273,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.ID_MAILColumn], (ushort)this.tableWFL_IXB.ID_MAILColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.ID_MAILColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.ID_MAILColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.ID_MAILColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.ID_MAILColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.ID_MAILColumn] = newValue;
                         }
                     }
                 }
@@ -1293,16 +1293,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.IXS_CERColumn], (ushort)this.tableWFL_IXB.IXS_CERColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.IXS_CERColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.IXS_CERColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.IXS_CERColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.IXS_CERColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.IXS_CERColumn] = newValue;
                         }
                     }
                 }
@@ -1313,16 +1313,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(base[this.tableWFL_IXB.HU_SAJNColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.HU_SAJNColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.HU_SAJNColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.HU_SAJNColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        int bv = value.BaseValue;
-                        if (((v.GetType() != typeof(int)) 
-                                    || !((((int)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.HU_SAJNColumn] = bv;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || !((((int)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.HU_SAJNColumn] = newValue;
                         }
                     }
                 }
@@ -1333,16 +1333,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(base[this.tableWFL_IXB.PRIZ_VERIFColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.PRIZ_VERIFColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.PRIZ_VERIFColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.PRIZ_VERIFColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        int bv = value.BaseValue;
-                        if (((v.GetType() != typeof(int)) 
-                                    || !((((int)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.PRIZ_VERIFColumn] = bv;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || !((((int)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.PRIZ_VERIFColumn] = newValue;
                         }
                     }
                 }
@@ -1353,16 +1353,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GString.Parse(base[this.tableWFL_IXB.POPIS_DMSColumn], (ushort)this.tableWFL_IXB.POPIS_DMSColumn.MaxLength, true);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.POPIS_DMSColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.POPIS_DMSColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.POPIS_DMSColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        string bv = value.BaseValue;
-                        if (((v.GetType() != typeof(string)) 
-                                    || !((((string)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.POPIS_DMSColumn] = bv;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || !((((string)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.POPIS_DMSColumn] = newValue;
                         }
                     }
                 }
@@ -1373,16 +1373,16 @@ namespace Telvovio.Ele.Interface {
                     return Telvovio.General.GInt32.Parse(base[this.tableWFL_IXB.SER_CISLOColumn]);
                 }
                 set {
-                    object v = base[this.tableWFL_IXB.SER_CISLOColumn];
-                    if (value == null || ((Telvovio.General.GDbType)value).IsNull) {
-                        if ((v != global::System.DBNull.Value)) {
+                    object oldValue = base[this.tableWFL_IXB.SER_CISLOColumn];
+                    if (value == null || value.IsNull) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             base[this.tableWFL_IXB.SER_CISLOColumn] = global::System.DBNull.Value;
                         }
 				    } else {
-                        int bv = value.BaseValue;
-                        if (((v.GetType() != typeof(int)) 
-                                    || !((((int)(v)) == bv)))) {
-                            base[this.tableWFL_IXB.SER_CISLOColumn] = bv;
+                        int newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || !((((int)(oldValue)) == newValue)))) {
+                            base[this.tableWFL_IXB.SER_CISLOColumn] = newValue;
                         }
                     }
                 }

@@ -1118,11 +1118,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.IXBColumn], ((ushort)(this.tableWFL_IXB.IXBColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.IXBColumn];
+                    object oldValue = this[this.tableWFL_IXB.IXBColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.IXBColumn] = global::System.DBNull.Value;
                         }
@@ -1130,8 +1130,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.IXBColumn] = newValue;
                         }
@@ -1146,11 +1146,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.TYP_SOUBColumn], ((ushort)(this.tableWFL_IXB.TYP_SOUBColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.TYP_SOUBColumn];
+                    object oldValue = this[this.tableWFL_IXB.TYP_SOUBColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.TYP_SOUBColumn] = global::System.DBNull.Value;
                         }
@@ -1158,8 +1158,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.TYP_SOUBColumn] = newValue;
                         }
@@ -1173,11 +1173,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.TYP_ZIPColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.TYP_ZIPColumn];
+                    object oldValue = this[this.tableWFL_IXB.TYP_ZIPColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.TYP_ZIPColumn] = global::System.DBNull.Value;
                         }
@@ -1185,8 +1185,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.TYP_ZIPColumn] = newValue;
                         }
@@ -1201,11 +1201,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.IXS_ULOColumn], ((ushort)(this.tableWFL_IXB.IXS_ULOColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.IXS_ULOColumn];
+                    object oldValue = this[this.tableWFL_IXB.IXS_ULOColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.IXS_ULOColumn] = global::System.DBNull.Value;
                         }
@@ -1213,8 +1213,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.IXS_ULOColumn] = newValue;
                         }
@@ -1229,11 +1229,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.SOUBORColumn], ((ushort)(this.tableWFL_IXB.SOUBORColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.SOUBORColumn];
+                    object oldValue = this[this.tableWFL_IXB.SOUBORColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.SOUBORColumn] = global::System.DBNull.Value;
                         }
@@ -1241,8 +1241,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.SOUBORColumn] = newValue;
                         }
@@ -1257,11 +1257,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.SOUBOR_PRIColumn], ((ushort)(this.tableWFL_IXB.SOUBOR_PRIColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.SOUBOR_PRIColumn];
+                    object oldValue = this[this.tableWFL_IXB.SOUBOR_PRIColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.SOUBOR_PRIColumn] = global::System.DBNull.Value;
                         }
@@ -1269,8 +1269,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.SOUBOR_PRIColumn] = newValue;
                         }
@@ -1285,11 +1285,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.POPISColumn], ((ushort)(this.tableWFL_IXB.POPISColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.POPISColumn];
+                    object oldValue = this[this.tableWFL_IXB.POPISColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.POPISColumn] = global::System.DBNull.Value;
                         }
@@ -1297,8 +1297,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.POPISColumn] = newValue;
                         }
@@ -1312,11 +1312,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GDateTime.Parse(this[this.tableWFL_IXB.DAT_ZMENAColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.DAT_ZMENAColumn];
+                    object oldValue = this[this.tableWFL_IXB.DAT_ZMENAColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.DAT_ZMENAColumn] = global::System.DBNull.Value;
                         }
@@ -1324,8 +1324,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         System.DateTime newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(System.DateTime)) 
-                                    || (newValue != ((System.DateTime)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.DAT_ZMENAColumn] = newValue;
                         }
@@ -1340,11 +1340,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.ZMENU_PROVColumn], ((ushort)(this.tableWFL_IXB.ZMENU_PROVColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.ZMENU_PROVColumn];
+                    object oldValue = this[this.tableWFL_IXB.ZMENU_PROVColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.ZMENU_PROVColumn] = global::System.DBNull.Value;
                         }
@@ -1352,8 +1352,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.ZMENU_PROVColumn] = newValue;
                         }
@@ -1367,11 +1367,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt64.Parse(this[this.tableWFL_IXB.VELIKOSTColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.VELIKOSTColumn];
+                    object oldValue = this[this.tableWFL_IXB.VELIKOSTColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.VELIKOSTColumn] = global::System.DBNull.Value;
                         }
@@ -1379,8 +1379,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         long newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(long)) 
-                                    || (newValue != ((long)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(long)) 
+                                    || (newValue != ((long)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.VELIKOSTColumn] = newValue;
                         }
@@ -1394,11 +1394,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.TYP_SRVColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.TYP_SRVColumn];
+                    object oldValue = this[this.tableWFL_IXB.TYP_SRVColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.TYP_SRVColumn] = global::System.DBNull.Value;
                         }
@@ -1406,8 +1406,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.TYP_SRVColumn] = newValue;
                         }
@@ -1422,11 +1422,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.ID_DMSColumn], ((ushort)(this.tableWFL_IXB.ID_DMSColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.ID_DMSColumn];
+                    object oldValue = this[this.tableWFL_IXB.ID_DMSColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.ID_DMSColumn] = global::System.DBNull.Value;
                         }
@@ -1434,8 +1434,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.ID_DMSColumn] = newValue;
                         }
@@ -1450,11 +1450,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.KATEGORIE_INTColumn], ((ushort)(this.tableWFL_IXB.KATEGORIE_INTColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.KATEGORIE_INTColumn];
+                    object oldValue = this[this.tableWFL_IXB.KATEGORIE_INTColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.KATEGORIE_INTColumn] = global::System.DBNull.Value;
                         }
@@ -1462,8 +1462,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.KATEGORIE_INTColumn] = newValue;
                         }
@@ -1478,11 +1478,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.KATEGORIE_EXPColumn], ((ushort)(this.tableWFL_IXB.KATEGORIE_EXPColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.KATEGORIE_EXPColumn];
+                    object oldValue = this[this.tableWFL_IXB.KATEGORIE_EXPColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.KATEGORIE_EXPColumn] = global::System.DBNull.Value;
                         }
@@ -1490,8 +1490,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.KATEGORIE_EXPColumn] = newValue;
                         }
@@ -1505,11 +1505,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GDate.Parse(this[this.tableWFL_IXB.DAT_EXPColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.DAT_EXPColumn];
+                    object oldValue = this[this.tableWFL_IXB.DAT_EXPColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.DAT_EXPColumn] = global::System.DBNull.Value;
                         }
@@ -1517,8 +1517,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         System.DateTime newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(System.DateTime)) 
-                                    || (newValue != ((System.DateTime)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.DAT_EXPColumn] = newValue;
                         }
@@ -1532,11 +1532,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.PRIZ_MULTIColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.PRIZ_MULTIColumn];
+                    object oldValue = this[this.tableWFL_IXB.PRIZ_MULTIColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.PRIZ_MULTIColumn] = global::System.DBNull.Value;
                         }
@@ -1544,8 +1544,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.PRIZ_MULTIColumn] = newValue;
                         }
@@ -1560,11 +1560,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.IXB_NADColumn], ((ushort)(this.tableWFL_IXB.IXB_NADColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.IXB_NADColumn];
+                    object oldValue = this[this.tableWFL_IXB.IXB_NADColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.IXB_NADColumn] = global::System.DBNull.Value;
                         }
@@ -1572,8 +1572,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.IXB_NADColumn] = newValue;
                         }
@@ -1587,11 +1587,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.AKTIVITAColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.AKTIVITAColumn];
+                    object oldValue = this[this.tableWFL_IXB.AKTIVITAColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.AKTIVITAColumn] = global::System.DBNull.Value;
                         }
@@ -1599,8 +1599,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.AKTIVITAColumn] = newValue;
                         }
@@ -1614,11 +1614,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.PRIZ_ELPColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.PRIZ_ELPColumn];
+                    object oldValue = this[this.tableWFL_IXB.PRIZ_ELPColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.PRIZ_ELPColumn] = global::System.DBNull.Value;
                         }
@@ -1626,8 +1626,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.PRIZ_ELPColumn] = newValue;
                         }
@@ -1642,11 +1642,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.ID_MAILColumn], ((ushort)(this.tableWFL_IXB.ID_MAILColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.ID_MAILColumn];
+                    object oldValue = this[this.tableWFL_IXB.ID_MAILColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.ID_MAILColumn] = global::System.DBNull.Value;
                         }
@@ -1654,8 +1654,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.ID_MAILColumn] = newValue;
                         }
@@ -1670,11 +1670,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.IXS_CERColumn], ((ushort)(this.tableWFL_IXB.IXS_CERColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.IXS_CERColumn];
+                    object oldValue = this[this.tableWFL_IXB.IXS_CERColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.IXS_CERColumn] = global::System.DBNull.Value;
                         }
@@ -1682,8 +1682,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.IXS_CERColumn] = newValue;
                         }
@@ -1698,11 +1698,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.IXS_CER_CColumn], ((ushort)(this.tableWFL_IXB.IXS_CER_CColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.IXS_CER_CColumn];
+                    object oldValue = this[this.tableWFL_IXB.IXS_CER_CColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.IXS_CER_CColumn] = global::System.DBNull.Value;
                         }
@@ -1710,8 +1710,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.IXS_CER_CColumn] = newValue;
                         }
@@ -1725,11 +1725,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.HU_SAJNColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.HU_SAJNColumn];
+                    object oldValue = this[this.tableWFL_IXB.HU_SAJNColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.HU_SAJNColumn] = global::System.DBNull.Value;
                         }
@@ -1737,8 +1737,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.HU_SAJNColumn] = newValue;
                         }
@@ -1752,11 +1752,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.HU_SAJN_CColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.HU_SAJN_CColumn];
+                    object oldValue = this[this.tableWFL_IXB.HU_SAJN_CColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.HU_SAJN_CColumn] = global::System.DBNull.Value;
                         }
@@ -1764,8 +1764,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.HU_SAJN_CColumn] = newValue;
                         }
@@ -1779,11 +1779,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.PRIZ_VERIFColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.PRIZ_VERIFColumn];
+                    object oldValue = this[this.tableWFL_IXB.PRIZ_VERIFColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.PRIZ_VERIFColumn] = global::System.DBNull.Value;
                         }
@@ -1791,8 +1791,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.PRIZ_VERIFColumn] = newValue;
                         }
@@ -1807,11 +1807,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.POPIS_DMSColumn], ((ushort)(this.tableWFL_IXB.POPIS_DMSColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.POPIS_DMSColumn];
+                    object oldValue = this[this.tableWFL_IXB.POPIS_DMSColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.POPIS_DMSColumn] = global::System.DBNull.Value;
                         }
@@ -1819,8 +1819,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.POPIS_DMSColumn] = newValue;
                         }
@@ -1834,11 +1834,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.IXS_ULO_ELPODColumn], ((ushort)(this.tableWFL_IXB.IXS_ULO_ELPODColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.IXS_ULO_ELPODColumn];
+                    object oldValue = this[this.tableWFL_IXB.IXS_ULO_ELPODColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.IXS_ULO_ELPODColumn] = global::System.DBNull.Value;
                         }
@@ -1846,8 +1846,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.IXS_ULO_ELPODColumn] = newValue;
                         }
@@ -1861,11 +1861,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.PRIZ_PLAT_VERColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.PRIZ_PLAT_VERColumn];
+                    object oldValue = this[this.tableWFL_IXB.PRIZ_PLAT_VERColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.PRIZ_PLAT_VERColumn] = global::System.DBNull.Value;
                         }
@@ -1873,8 +1873,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.PRIZ_PLAT_VERColumn] = newValue;
                         }
@@ -1888,11 +1888,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.PRIZ_ARCH_VERColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.PRIZ_ARCH_VERColumn];
+                    object oldValue = this[this.tableWFL_IXB.PRIZ_ARCH_VERColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.PRIZ_ARCH_VERColumn] = global::System.DBNull.Value;
                         }
@@ -1900,8 +1900,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.PRIZ_ARCH_VERColumn] = newValue;
                         }
@@ -1915,11 +1915,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt32.Parse(this[this.tableWFL_IXB.SER_CISLOColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.SER_CISLOColumn];
+                    object oldValue = this[this.tableWFL_IXB.SER_CISLOColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.SER_CISLOColumn] = global::System.DBNull.Value;
                         }
@@ -1927,8 +1927,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         int newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.SER_CISLOColumn] = newValue;
                         }
@@ -1942,11 +1942,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.STAV_LTVColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.STAV_LTVColumn];
+                    object oldValue = this[this.tableWFL_IXB.STAV_LTVColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.STAV_LTVColumn] = global::System.DBNull.Value;
                         }
@@ -1954,8 +1954,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.STAV_LTVColumn] = newValue;
                         }
@@ -1969,11 +1969,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GDateTime.Parse(this[this.tableWFL_IXB.DAT_MAX_CRLColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.DAT_MAX_CRLColumn];
+                    object oldValue = this[this.tableWFL_IXB.DAT_MAX_CRLColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.DAT_MAX_CRLColumn] = global::System.DBNull.Value;
                         }
@@ -1981,8 +1981,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         System.DateTime newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(System.DateTime)) 
-                                    || (newValue != ((System.DateTime)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.DAT_MAX_CRLColumn] = newValue;
                         }
@@ -1996,11 +1996,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GDateTime.Parse(this[this.tableWFL_IXB.DAT_KOMPLET_LTVColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.DAT_KOMPLET_LTVColumn];
+                    object oldValue = this[this.tableWFL_IXB.DAT_KOMPLET_LTVColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.DAT_KOMPLET_LTVColumn] = global::System.DBNull.Value;
                         }
@@ -2008,8 +2008,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         System.DateTime newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(System.DateTime)) 
-                                    || (newValue != ((System.DateTime)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.DAT_KOMPLET_LTVColumn] = newValue;
                         }
@@ -2023,11 +2023,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GInt16.Parse(this[this.tableWFL_IXB.PRONOM_IDColumn]); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.PRONOM_IDColumn];
+                    object oldValue = this[this.tableWFL_IXB.PRONOM_IDColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.PRONOM_IDColumn] = global::System.DBNull.Value;
                         }
@@ -2035,8 +2035,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         short newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.PRONOM_IDColumn] = newValue;
                         }
@@ -2050,11 +2050,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.ZMENU_PROV_WFLSULOColumn], ((ushort)(this.tableWFL_IXB.ZMENU_PROV_WFLSULOColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.ZMENU_PROV_WFLSULOColumn];
+                    object oldValue = this[this.tableWFL_IXB.ZMENU_PROV_WFLSULOColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.ZMENU_PROV_WFLSULOColumn] = global::System.DBNull.Value;
                         }
@@ -2062,8 +2062,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.ZMENU_PROV_WFLSULOColumn] = newValue;
                         }
@@ -2077,11 +2077,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.ZMENU_PROV_WFLSULO_TXTColumn], ((ushort)(this.tableWFL_IXB.ZMENU_PROV_WFLSULO_TXTColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.ZMENU_PROV_WFLSULO_TXTColumn];
+                    object oldValue = this[this.tableWFL_IXB.ZMENU_PROV_WFLSULO_TXTColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.ZMENU_PROV_WFLSULO_TXTColumn] = global::System.DBNull.Value;
                         }
@@ -2089,8 +2089,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.ZMENU_PROV_WFLSULO_TXTColumn] = newValue;
                         }
@@ -2104,11 +2104,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.DAT_MPDColumn], ((ushort)(this.tableWFL_IXB.DAT_MPDColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.DAT_MPDColumn];
+                    object oldValue = this[this.tableWFL_IXB.DAT_MPDColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.DAT_MPDColumn] = global::System.DBNull.Value;
                         }
@@ -2116,8 +2116,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.DAT_MPDColumn] = newValue;
                         }
@@ -2132,11 +2132,11 @@ namespace Telvovio.Ele.Interface
                 get { return Telvovio.General.GString.Parse(this[this.tableWFL_IXB.VISUAL_SIGNColumn], ((ushort)(this.tableWFL_IXB.VISUAL_SIGNColumn.MaxLength)), true); }
                 set
                 {
-                    object baseValue = this[this.tableWFL_IXB.VISUAL_SIGNColumn];
+                    object oldValue = this[this.tableWFL_IXB.VISUAL_SIGNColumn];
                     if (((value == null) 
                                 || value.IsNull))
                     {
-                        if ((baseValue != global::System.DBNull.Value))
+                        if ((oldValue != global::System.DBNull.Value))
                         {
                             this[this.tableWFL_IXB.VISUAL_SIGNColumn] = global::System.DBNull.Value;
                         }
@@ -2144,8 +2144,8 @@ namespace Telvovio.Ele.Interface
                     else
                     {
                         string newValue = value.BaseValue;
-                        if (((baseValue.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(baseValue)))))
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue)))))
                         {
                             this[this.tableWFL_IXB.VISUAL_SIGNColumn] = newValue;
                         }
